@@ -1,0 +1,32 @@
+using DorriRex.Domain.Enumerations;
+using Valvinor.OpcUa.Hmi.Raldaren.Types;
+using Opc.Ua;
+using System.IO;
+using System.Reflection;
+
+namespace DorriRex.Application.OpcUa.NodeManager.PcModule.AddressSpace
+{
+    /// <summary>
+    /// Supplies the instance type and embedded layout for DeviceConfigType.Panel.
+    /// </summary>
+    public class PanelStrategy : IModuleStrategy
+    {
+        /// <summary>
+        /// This is the manifest resource name. It must match the embedded file's path, or GetStream
+        /// returns null.
+        /// </summary>
+        private const string configPath = "DorriRex.Application.OpcUa.NodeManager.PcModule.AddressSpace.Modules.Panel.panel.xml";
+
+        public BaseInstanceState GetInstanceState()
+        {
+            return new BrPanelState(null);
+        }
+
+        public DeviceConfigType ConfigType => DeviceConfigType.Panel;
+
+        public Stream GetStream()
+        {
+            return Assembly.GetExecutingAssembly().GetManifestResourceStream(configPath);
+        }
+    }
+}
