@@ -47,4 +47,23 @@ namespace DorriRex.Domain.Models
 
         [XmlElement] public Method WriteMethod { get; set; }
     }
+
+    /// <summary>
+    /// A driver call named in a layout; an absent element leaves Name null.
+    /// </summary>
+    public struct Method
+    {
+        [XmlAttribute] public string Name { get; set; }
+
+        [XmlAttribute] public string ValueId { get; set; }
+
+        [XmlAttribute] public string ItemNumber { get; set; }
+    }
+
+    public struct User
+    {
+        [XmlElement] public string Name { get; set; }
+
+        [XmlElement] public string Password { get; set; }
+    }
 }

@@ -6,6 +6,7 @@ using BR.Raldaren.Interop;
 using Opc.Ua;
 using System;
 using System.Runtime.InteropServices;
+using DataTypes = Opc.Ua.DataTypes;
 
 namespace DorriRex.Infrastructure.Raldaren.Access
 {

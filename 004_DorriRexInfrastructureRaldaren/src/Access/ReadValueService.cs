@@ -26,9 +26,9 @@ namespace DorriRex.Infrastructure.Raldaren.Access
         public DataValue ReadValue(BaseVariableState node)
         {
             EventNodeType eventConfigNode = eventConfigRepository.Read(node.NodeId);
-            // Single throws unless the node has exactly one read_value method, so a missing or
+            // Single throws unless the node has exactly one OnSimpleReadValue method, so a missing or
             // duplicated entry fails the read.
-            EventMethod method = eventConfigNode.Methods.Single(x => x.Type == Enumerations.EventType.read_value.ToString());
+            EventMethod method = eventConfigNode.Methods.Single(x => x.Type == nameof(Application.Enumerations.EventType.OnSimpleReadValue));
 
             // GetMethod finds only public instance methods by this exact name and returns null if
             // none exists; an overload of the same name makes it throw.

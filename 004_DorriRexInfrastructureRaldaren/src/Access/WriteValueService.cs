@@ -9,7 +9,7 @@ using System.Reflection;
 namespace DorriRex.Infrastructure.Raldaren.Access
 {
     /// <summary>
-    /// Writes a value by calling the node's configured write_value method by name on the method
+    /// Writes a value by calling the node's configured OnSimpleWriteValue method by name on the method
     /// wrapper.
     /// </summary>
     public class WriteValueService : IWriteValueService
@@ -26,8 +26,8 @@ namespace DorriRex.Infrastructure.Raldaren.Access
         public void WriteValue(BaseVariableState node, object value)
         {
             EventNodeType eventConfigNode = eventConfigRepository.Read(node.NodeId);
-            // Throws unless exactly one write_value method is configured for the node.
-            EventMethod method = eventConfigNode.Methods.Single(x => x.Type == Enumerations.EventType.write_value.ToString());
+            // Throws unless exactly one OnSimpleWriteValue method is configured for the node.
+            EventMethod method = eventConfigNode.Methods.Single(x => x.Type == nameof(Application.Enumerations.EventType.OnSimpleWriteValue));
 
             MethodInfo methodInfo = methodWrapper.GetType().GetMethod(method.Name);
             // The target method must take the node, its configured method and the value, in that

@@ -3,6 +3,7 @@ namespace Valvinor.OpcUa.Hmi.Raldaren.Types {
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Reflection;
+	using TypeInfo = Opc.Ua.TypeInfo;
 	using Opc.Ua;
 	
 	

@@ -1204,4 +1204,388 @@ namespace Valvinor.OpcUa.Hmi.Raldaren.Types
     #endregion
     #endif
     #endregion
+
+    #region BrUpsStatusDataType Class
+    #if (!OPCUA_EXCLUDE_BrUpsStatusDataType)
+    /// <summary>A structure that presents the UPS status.</summary>
+    [DataContract(Namespace = "http://devices.example/OpcUa/HMI/RALDAREN/Types/")]
+    [GeneratedCode("Opc.Ua.ModelCompiler", "1.0.0.0")]
+    public partial class BrUpsStatusDataType : IEncodeable
+    {
+        #region Constructors
+        /// <summary>
+        /// The default constructor.
+        /// </summary>
+        public BrUpsStatusDataType()
+        {
+            Initialize();
+        }
+
+        /// <summary>
+        /// Called when the object is deserialized.
+        /// </summary>
+        [OnDeserializing]
+        private void Initialize(StreamingContext context)
+        {
+            Initialize();
+        }
+
+        /// <summary>
+        /// Sets private members to default values.
+        /// </summary>
+        private void Initialize()
+        {
+            m_powerOk = false;
+            m_batterySettingsFailure = false;
+            m_onBattery = false;
+            m_lowBatteryLevel = false;
+            m_batteryPolarityReversed = false;
+            m_batteryFailure = false;
+            m_shutdownActive = false;
+            m_overCurrent = false;
+            m_factorySettingsFailure = false;
+            m_userSettingsFailure = false;
+            m_batteryTemperatureExceeded = false;
+        }
+        #endregion
+
+        #region Public Properties
+        /// <summary>
+        /// Gets or sets the <see cref="Valvinor.OpcUa.Hmi.Raldaren.Types.BrUpsStatusDataType.PowerOk"/> field.
+        /// </summary>
+        [DataMember(Name = "PowerOk", IsRequired = false, Order = 1)]
+        public bool PowerOk
+        {
+            get { return m_powerOk;  }
+            set { m_powerOk = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the <see cref="Valvinor.OpcUa.Hmi.Raldaren.Types.BrUpsStatusDataType.BatterySettingsFailure"/> field.
+        /// </summary>
+        [DataMember(Name = "BatterySettingsFailure", IsRequired = false, Order = 2)]
+        public bool BatterySettingsFailure
+        {
+            get { return m_batterySettingsFailure;  }
+            set { m_batterySettingsFailure = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the <see cref="Valvinor.OpcUa.Hmi.Raldaren.Types.BrUpsStatusDataType.OnBattery"/> field.
+        /// </summary>
+        [DataMember(Name = "OnBattery", IsRequired = false, Order = 3)]
+        public bool OnBattery
+        {
+            get { return m_onBattery;  }
+            set { m_onBattery = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the <see cref="Valvinor.OpcUa.Hmi.Raldaren.Types.BrUpsStatusDataType.LowBatteryLevel"/> field.
+        /// </summary>
+        [DataMember(Name = "LowBatteryLevel", IsRequired = false, Order = 4)]
+        public bool LowBatteryLevel
+        {
+            get { return m_lowBatteryLevel;  }
+            set { m_lowBatteryLevel = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the <see cref="Valvinor.OpcUa.Hmi.Raldaren.Types.BrUpsStatusDataType.BatteryPolarityReversed"/> field.
+        /// </summary>
+        [DataMember(Name = "BatteryPolarityReversed", IsRequired = false, Order = 5)]
+        public bool BatteryPolarityReversed
+        {
+            get { return m_batteryPolarityReversed;  }
+            set { m_batteryPolarityReversed = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the <see cref="Valvinor.OpcUa.Hmi.Raldaren.Types.BrUpsStatusDataType.BatteryFailure"/> field.
+        /// </summary>
+        [DataMember(Name = "BatteryFailure", IsRequired = false, Order = 6)]
+        public bool BatteryFailure
+        {
+            get { return m_batteryFailure;  }
+            set { m_batteryFailure = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the <see cref="Valvinor.OpcUa.Hmi.Raldaren.Types.BrUpsStatusDataType.ShutdownActive"/> field.
+        /// </summary>
+        [DataMember(Name = "ShutdownActive", IsRequired = false, Order = 7)]
+        public bool ShutdownActive
+        {
+            get { return m_shutdownActive;  }
+            set { m_shutdownActive = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the <see cref="Valvinor.OpcUa.Hmi.Raldaren.Types.BrUpsStatusDataType.OverCurrent"/> field.
+        /// </summary>
+        [DataMember(Name = "OverCurrent", IsRequired = false, Order = 8)]
+        public bool OverCurrent
+        {
+            get { return m_overCurrent;  }
+            set { m_overCurrent = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the <see cref="Valvinor.OpcUa.Hmi.Raldaren.Types.BrUpsStatusDataType.FactorySettingsFailure"/> field.
+        /// </summary>
+        [DataMember(Name = "FactorySettingsFailure", IsRequired = false, Order = 9)]
+        public bool FactorySettingsFailure
+        {
+            get { return m_factorySettingsFailure;  }
+            set { m_factorySettingsFailure = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the <see cref="Valvinor.OpcUa.Hmi.Raldaren.Types.BrUpsStatusDataType.UserSettingsFailure"/> field.
+        /// </summary>
+        [DataMember(Name = "UserSettingsFailure", IsRequired = false, Order = 10)]
+        public bool UserSettingsFailure
+        {
+            get { return m_userSettingsFailure;  }
+            set { m_userSettingsFailure = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the <see cref="Valvinor.OpcUa.Hmi.Raldaren.Types.BrUpsStatusDataType.BatteryTemperatureExceeded"/> field.
+        /// </summary>
+        [DataMember(Name = "BatteryTemperatureExceeded", IsRequired = false, Order = 11)]
+        public bool BatteryTemperatureExceeded
+        {
+            get { return m_batteryTemperatureExceeded;  }
+            set { m_batteryTemperatureExceeded = value; }
+        }
+
+        public virtual ExpandedNodeId TypeId
+        {
+            get { return DataTypeIds.BrUpsStatusDataType; }
+        }
+
+        public virtual ExpandedNodeId BinaryEncodingId
+        {
+            get { return ObjectIds.BrUpsStatusDataType_Encoding_DefaultBinary; }
+        }
+
+        public virtual ExpandedNodeId XmlEncodingId
+        {
+            get { return ObjectIds.BrUpsStatusDataType_Encoding_DefaultXml; }
+        }
+        #endregion
+
+        #region Encoder/Decoder Methods
+        /// <summary>
+        /// Encodes this object to the IEncoder.
+        /// </summary>
+        public virtual void Encode(IEncoder encoder)
+        {
+            encoder.PushNamespace("http://devices.example/OpcUa/HMI/RALDAREN/Types/");
+
+            encoder.WriteBoolean("PowerOk", this.PowerOk);
+            encoder.WriteBoolean("BatterySettingsFailure", this.BatterySettingsFailure);
+            encoder.WriteBoolean("OnBattery", this.OnBattery);
+            encoder.WriteBoolean("LowBatteryLevel", this.LowBatteryLevel);
+            encoder.WriteBoolean("BatteryPolarityReversed", this.BatteryPolarityReversed);
+            encoder.WriteBoolean("BatteryFailure", this.BatteryFailure);
+            encoder.WriteBoolean("ShutdownActive", this.ShutdownActive);
+            encoder.WriteBoolean("OverCurrent", this.OverCurrent);
+            encoder.WriteBoolean("FactorySettingsFailure", this.FactorySettingsFailure);
+            encoder.WriteBoolean("UserSettingsFailure", this.UserSettingsFailure);
+            encoder.WriteBoolean("BatteryTemperatureExceeded", this.BatteryTemperatureExceeded);
+
+            encoder.PopNamespace();
+        }
+
+        /// <summary>
+        /// Decodes this object from the IDecoder.
+        /// </summary>
+        public virtual void Decode(IDecoder decoder)
+        {
+            decoder.PushNamespace("http://devices.example/OpcUa/HMI/RALDAREN/Types/");
+
+            this.PowerOk = decoder.ReadBoolean("PowerOk");
+            this.BatterySettingsFailure = decoder.ReadBoolean("BatterySettingsFailure");
+            this.OnBattery = decoder.ReadBoolean("OnBattery");
+            this.LowBatteryLevel = decoder.ReadBoolean("LowBatteryLevel");
+            this.BatteryPolarityReversed = decoder.ReadBoolean("BatteryPolarityReversed");
+            this.BatteryFailure = decoder.ReadBoolean("BatteryFailure");
+            this.ShutdownActive = decoder.ReadBoolean("ShutdownActive");
+            this.OverCurrent = decoder.ReadBoolean("OverCurrent");
+            this.FactorySettingsFailure = decoder.ReadBoolean("FactorySettingsFailure");
+            this.UserSettingsFailure = decoder.ReadBoolean("UserSettingsFailure");
+            this.BatteryTemperatureExceeded = decoder.ReadBoolean("BatteryTemperatureExceeded");
+
+            decoder.PopNamespace();
+        }
+
+        /// <summary>
+        /// Determines whether the specified <see cref="System.Object"/> is equal to this instance.
+        /// </summary>
+        /// <returns>
+        /// true if the specified <see cref="System.Object"/> is equal to this instance; otherwise, false.
+        /// </returns>
+        public virtual bool IsEqual(IEncodeable encodeable)
+        {
+            if (Object.ReferenceEquals(this, encodeable))
+            {
+                return true;
+            }
+
+            BrUpsStatusDataType value = encodeable as BrUpsStatusDataType;
+
+            if (value == null)
+            {
+                return false;
+            }
+
+            if (!Utils.IsEqual(this.m_powerOk, value.m_powerOk)) return false;
+            if (!Utils.IsEqual(this.m_batterySettingsFailure, value.m_batterySettingsFailure)) return false;
+            if (!Utils.IsEqual(this.m_onBattery, value.m_onBattery)) return false;
+            if (!Utils.IsEqual(this.m_lowBatteryLevel, value.m_lowBatteryLevel)) return false;
+            if (!Utils.IsEqual(this.m_batteryPolarityReversed, value.m_batteryPolarityReversed)) return false;
+            if (!Utils.IsEqual(this.m_batteryFailure, value.m_batteryFailure)) return false;
+            if (!Utils.IsEqual(this.m_shutdownActive, value.m_shutdownActive)) return false;
+            if (!Utils.IsEqual(this.m_overCurrent, value.m_overCurrent)) return false;
+            if (!Utils.IsEqual(this.m_factorySettingsFailure, value.m_factorySettingsFailure)) return false;
+            if (!Utils.IsEqual(this.m_userSettingsFailure, value.m_userSettingsFailure)) return false;
+            if (!Utils.IsEqual(this.m_batteryTemperatureExceeded, value.m_batteryTemperatureExceeded)) return false;
+
+            return true;
+        }
+        #endregion
+
+        #region ICloneable Methods
+        /// <summary>
+        /// Creates a deep copy of the current object.
+        /// </summary>
+        /// <returns>
+        /// A new object that is a copy of this instance.
+        /// </returns>
+        public virtual new object Clone()
+        {
+            return (BrUpsStatusDataType)this.MemberwiseClone();
+        }
+        
+        /// <summary>
+        /// Creates a deep copy of the current object.
+        /// </summary>
+        public new object MemberwiseClone()
+        {
+            BrUpsStatusDataType clone = (BrUpsStatusDataType)base.MemberwiseClone();
+
+            clone.m_powerOk = (bool)Utils.Clone(this.m_powerOk);
+            clone.m_batterySettingsFailure = (bool)Utils.Clone(this.m_batterySettingsFailure);
+            clone.m_onBattery = (bool)Utils.Clone(this.m_onBattery);
+            clone.m_lowBatteryLevel = (bool)Utils.Clone(this.m_lowBatteryLevel);
+            clone.m_batteryPolarityReversed = (bool)Utils.Clone(this.m_batteryPolarityReversed);
+            clone.m_batteryFailure = (bool)Utils.Clone(this.m_batteryFailure);
+            clone.m_shutdownActive = (bool)Utils.Clone(this.m_shutdownActive);
+            clone.m_overCurrent = (bool)Utils.Clone(this.m_overCurrent);
+            clone.m_factorySettingsFailure = (bool)Utils.Clone(this.m_factorySettingsFailure);
+            clone.m_userSettingsFailure = (bool)Utils.Clone(this.m_userSettingsFailure);
+            clone.m_batteryTemperatureExceeded = (bool)Utils.Clone(this.m_batteryTemperatureExceeded);
+
+            return clone;
+        }
+        #endregion
+
+        #region Private Fields
+        private bool m_powerOk;
+        private bool m_batterySettingsFailure;
+        private bool m_onBattery;
+        private bool m_lowBatteryLevel;
+        private bool m_batteryPolarityReversed;
+        private bool m_batteryFailure;
+        private bool m_shutdownActive;
+        private bool m_overCurrent;
+        private bool m_factorySettingsFailure;
+        private bool m_userSettingsFailure;
+        private bool m_batteryTemperatureExceeded;
+        #endregion
+    }
+
+    #region BrUpsStatusDataTypeCollection Class
+    /// <summary>
+    /// A collection of BrUpsStatusDataType objects.
+    /// </summary>
+    [GeneratedCode("Opc.Ua.ModelCompiler", "1.0.0.0")]
+    [CollectionDataContract(Name = "ListOfBrUpsStatusDataType", Namespace = "http://devices.example/OpcUa/HMI/RALDAREN/Types/", ItemName = "BrUpsStatusDataType")]
+    public partial class BrUpsStatusDataTypeCollection : List<BrUpsStatusDataType>, ICloneable
+    {
+        #region Constructors
+        /// <summary>
+        /// Creates an empty collection.
+        /// </summary>
+        public BrUpsStatusDataTypeCollection() {}
+
+        /// <summary>
+        /// Creates an empty collection with the given capacity.
+        /// </summary>
+        public BrUpsStatusDataTypeCollection(int capacity) : base(capacity) {}
+
+        /// <summary>
+        /// Creates a collection holding the given items.
+        /// </summary>
+        public BrUpsStatusDataTypeCollection(IEnumerable<BrUpsStatusDataType> collection) : base(collection) {}
+        #endregion
+
+        #region Public Methods
+        /// <summary>
+        /// Implicitly converts an array to a collection.
+        /// </summary>
+        public static implicit operator BrUpsStatusDataTypeCollection(BrUpsStatusDataType[] values)
+        {
+            if (values != null)
+            {
+                return new BrUpsStatusDataTypeCollection(values);
+            }
+
+            return new BrUpsStatusDataTypeCollection();
+        }
+
+        /// <summary>
+        /// Explicitly converts a collection to an array.
+        /// </summary>
+        public static explicit operator BrUpsStatusDataType[](BrUpsStatusDataTypeCollection values)
+        {
+            if (values != null)
+            {
+                return values.ToArray();
+            }
+
+            return null;
+        }
+        #endregion
+
+        #region ICloneable Members
+        /// <summary>
+        /// Creates a deep copy of the collection.
+        /// </summary>
+        public new object Clone()
+        {
+            return this.MemberwiseClone();
+        }
+
+        /// <summary>
+        /// Creates a deep copy of the collection.
+        /// </summary>
+        public new object MemberwiseClone()
+        {
+            var clone = new BrUpsStatusDataTypeCollection(this.Count);
+
+            for (int ii = 0; ii < this.Count; ii++)
+            {
+                clone.Add((BrUpsStatusDataType)Utils.Clone(this[ii]));
+            }
+
+            return clone;
+        }
+        #endregion
+    }
+    #endregion
+    #endif
+    #endregion
 }

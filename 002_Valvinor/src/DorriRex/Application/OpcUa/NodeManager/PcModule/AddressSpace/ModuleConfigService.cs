@@ -4,6 +4,7 @@ using DorriRex.Application.Interfaces;
 using DorriRex.Application.Models;
 using DorriRex.Domain.Enumerations;
 using DorriRex.Domain.Models;
+using EventType = DorriRex.Application.Enumerations.EventType;
 using System;
 using System.Collections.Generic;
 using System.Linq;
