@@ -15,7 +15,7 @@ namespace DorriRex.Tests
     /// DeviceInfo and MethodWrapper as the program registers them, against the simulated device.
     /// The device is static, so every test class that uses it belongs to the "Device" collection.
     /// </summary>
-    [Collection("Device")]
+    
     public class DeviceTests
     {
         private readonly IDeviceInfo deviceInfo;
