@@ -5,9 +5,11 @@ using DorriRex.ConsoleApp;
 using DorriRex.Domain.Enumerations;
 using DorriRex.Infrastructure.Raldaren.Exceptions;
 using Microsoft.Extensions.DependencyInjection;
+using Opc.Ua;
 using System.Linq;
 using Valvinor.OpcUa.Hmi.Raldaren.Types;
 using Xunit;
+using DataTypes = Opc.Ua.DataTypes;
 
 namespace DorriRex.Tests
 {
@@ -32,6 +34,11 @@ namespace DorriRex.Tests
         private static EventMethod Method(string device, string value = null)
         {
             return new EventMethod { Device = device, Module = "0", Value = value, Item = "0" };
+        }
+
+        private static BaseDataVariableState Node(uint dataType)
+        {
+            return new BaseDataVariableState(null) { DataType = new NodeId(dataType) };
         }
 
         [Fact]
@@ -63,6 +70,7 @@ namespace DorriRex.Tests
             Assert.Equal(BrLedState.Off, methods.RaldarenGetLed(null, Method("0", "5")));
             Assert.Equal(120, methods.RaldarenGetPanelLockTime(null, Method("1")));
             Assert.Equal(77u, methods.RaldarenGetUserSerialId(null, Method("1")));
+            Assert.Equal((ushort)600, methods.RaldarenGetFactoryValue(Node(DataTypes.UInt16), Method("2", "DisplayResolutionVertical")));
         }
 
         [Fact]
@@ -71,10 +79,12 @@ namespace DorriRex.Tests
             NativeMethods.SimulateUnplugPanel(1);
 
             var unplugged = Assert.Throws<RaldarenWin32Exception>(() => methods.RaldarenGetDisplayBrightness(null, Method("1")));
-            var notSupported = Assert.Throws<RaldarenWin32Exception>(() => methods.RaldarenGetFirmwareValue(null, Method("2", "BiosVersion")));
+            var notSupported = Assert.Throws<RaldarenWin32Exception>(() => methods.RaldarenGetFirmwareValue(null, Method("2", "PanelVersion")));
+            var notFound = Assert.Throws<RaldarenWin32Exception>(() => methods.RaldarenGetKeyCfgValue(Node(DataTypes.String), Method("0", "UserInfo")));
 
             Assert.Equal(55, unplugged.ErrorCode);
             Assert.Equal(50, notSupported.ErrorCode);
+            Assert.Equal(126, notFound.ErrorCode);
             Assert.Equal(new byte[] { 0, 2 }, deviceInfo.GetDetectedPanel());
         }
     }

@@ -56,17 +56,17 @@ namespace BR.Raldaren.Interop
             AddModule(pcValues, (int)ModuleNumber.Drive1, "SSD24-05521", "SIM-SSD-256", "3.4");
             Add(pcValues, (int)ModuleNumber.Drive1, 0, ModuleTemperatureValue.Actual, 38.0f,
                 ModuleStatisticsValue.OnCycles, 805u, ModuleStatisticsValue.OnHours, 10001.0f);
-
-            // Panel 0 also answers the system unit's values (BIOS, UPS, CMOS battery, key configuration).
-            var local = NewPanel("PNL24-00101", "SIM-PANEL-15T", 1920, 1080, 36.5f);
-            Add(local, -1, 0, FirmwareValue.BiosVersion, "R1.25", FirmwareValue.BiosDate, "05/17/2024",
-                FirmwareValue.FpgaVersion, "0.42", FirmwareValue.PanelVersion, "1.20",
+            // Values of the device itself: every panel answers them, whichever is selected. The key
+            // configuration has no user info.
+            Add(pcValues, -1, 0, KeyCfgValue.BuildDate, "2024-03-11", KeyCfgValue.State, true, KeyCfgValue.Version, "1.4",
+                FirmwareValue.BiosVersion, "R1.25", FirmwareValue.BiosDate, "05/17/2024", FirmwareValue.FpgaVersion, "0.42",
                 TemperatureValue.Cpu, 52.0f, TemperatureValue.Board, 41.0f, TemperatureValue.UpsBattery, 27.5f,
                 VoltageValue.CmosBattery, 3050, VoltageValue.UpsBattery, 13600,
                 HardwareValue.UpsPresent, true, HardwareValue.UpsStatus, 0x01, HardwareValue.UpsBatteryCurrent, 150,
-                HardwareValue.CmosBatteryState, 1, HardwareValue.Handwheel, 0,
-                KeyCfgValue.BuildDate, "2024-03-11", KeyCfgValue.State, true,
-                KeyCfgValue.UserInfo, "Line 3 operator keys", KeyCfgValue.Version, "1.4");
+                HardwareValue.CmosBatteryState, 1, HardwareValue.Handwheel, 0);
+
+            var local = NewPanel("PNL24-00101", "SIM-PANEL-15T", 1920, 1080, 36.5f);
+            Add(local, -1, 0, FirmwareValue.PanelVersion, "1.20");
             ((byte[])local["Keys"])[0] = 0x08;    // key 3 pressed
             ((byte[])local["Leds"])[0] = 0x03;    // LED 0 on
             AddPanelModule(local, 0, "PM24-00101", "1.20");
@@ -108,7 +108,7 @@ namespace BR.Raldaren.Interop
             };
             Add(values, -1, 0, HardwareValue.RaldarenHardwareValuePanelLinked, true,
                 FactoryValue.SerialNumber, serial, FactoryValue.ModelNumber, model, FactoryValue.Manufacturer, "Simulated Devices",
-                FactoryValue.VendorId, 0x1F3Au, FactoryValue.ProductCode, model, FactoryValue.CompatibilityId, 3u,
+                FactoryValue.VendorId, 0x1F3Au, FactoryValue.ProductCode, 0x2C15u, FactoryValue.CompatibilityId, 3u,
                 FactoryValue.HardwareRevision, "C1",
                 FactoryValue.DisplayResolutionHorizontal, (ushort)horizontal, FactoryValue.DisplayResolutionVertical, (ushort)vertical,
                 TemperatureValue.Actual, temperature,
@@ -268,33 +268,39 @@ namespace BR.Raldaren.Interop
             return true;
         }
 
+        public static bool RaldarenGetKeyCfgValue(KeyCfgValue value, out string result) => Read(pcValues, Key(value), out result, ErrorModNotFound);
+
+        public static bool RaldarenGetKeyCfgValue(KeyCfgValue value, out bool result) => Read(pcValues, Key(value), out result, ErrorModNotFound);
+
         #endregion
 
-        #region Values of the selected panel
+        #region Values of the device or of the selected panel
 
-        public static bool RaldarenGetKeyCfgValue(KeyCfgValue value, out string result) => Read(Selected, Key(value), out result, ErrorModNotFound);
+        public static bool RaldarenGetStatisticsValue(StatisticsValue value, out uint result) => ReadValue(value, out result);
 
-        public static bool RaldarenGetKeyCfgValue(KeyCfgValue value, out bool result) => Read(Selected, Key(value), out result, ErrorModNotFound);
+        public static bool RaldarenGetFirmwareValue(FirmwareValue value, out string result) => ReadValue(value, out result);
 
-        public static bool RaldarenGetStatisticsValue(StatisticsValue value, out uint result) => Read(Selected, Key(value), out result);
+        public static bool RaldarenGetVoltage(VoltageValue value, out int result) => ReadValue(value, out result);
 
-        public static bool RaldarenGetFirmwareValue(FirmwareValue value, out string result) => Read(Selected, Key(value), out result);
+        public static bool RaldarenGetTemperature(TemperatureValue value, out float result) => ReadValue(value, out result);
 
-        public static bool RaldarenGetVoltage(VoltageValue value, out int result) => Read(Selected, Key(value), out result);
+        public static bool RaldarenGetHardwareValue(HardwareValue value, out bool result) => ReadValue(value, out result);
 
-        public static bool RaldarenGetTemperature(TemperatureValue value, out float result) => Read(Selected, Key(value), out result);
+        public static bool RaldarenGetHardwareValue(HardwareValue value, out int result) => ReadValue(value, out result);
 
-        public static bool RaldarenGetHardwareValue(HardwareValue value, out bool result) => Read(Selected, Key(value), out result);
+        public static bool RaldarenGetFactoryValue(FactoryValue value, out string result) => ReadValue(value, out result);
 
-        public static bool RaldarenGetHardwareValue(HardwareValue value, out int result) => Read(Selected, Key(value), out result);
+        public static bool RaldarenGetFactoryValue(FactoryValue value, out ushort result) => ReadValue(value, out result);
 
-        public static bool RaldarenGetFactoryValue(FactoryValue value, out string result) => Read(Selected, Key(value), out result);
+        public static bool RaldarenGetFactoryValue(FactoryValue value, out uint result) => ReadValue(value, out result);
 
-        public static bool RaldarenGetFactoryValue(FactoryValue value, out ushort result) => Read(Selected, Key(value), out result);
+        public static bool RaldarenGetFactoryValue(FactoryValue value, out short result) => ReadValue(value, out result);
 
-        public static bool RaldarenGetFactoryValue(FactoryValue value, out uint result) => Read(Selected, Key(value), out result);
-
-        public static bool RaldarenGetFactoryValue(FactoryValue value, out short result) => Read(Selected, Key(value), out result);
+        /// <summary>A value of the device itself is answered whichever panel is selected.</summary>
+        private static bool ReadValue<T>(Enum value, out T result)
+        {
+            return Read(pcValues.ContainsKey(Key(value)) ? pcValues : Selected, Key(value), out result);
+        }
 
         #endregion
 
