@@ -4,7 +4,6 @@
 // application instance certificate in a directory store (creating a self-signed one when there is
 // none) and starting the server in-process. See README.md, "stubs/".
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
@@ -20,19 +19,12 @@ namespace Opc.Ua
     {
         public const string Namespace = "http://opcfoundation.org/UA/SDK/Configuration.xsd";
 
-        public string ApplicationName { get; set; }
-
         public string ApplicationUri { get; set; }
-
-        public ApplicationType ApplicationType { get; set; }
 
         public SecurityConfiguration SecurityConfiguration { get; set; }
 
-        public ServerConfiguration ServerConfiguration { get; set; }
-
         /// <summary>
-        /// Reads the file; a missing one throws FileNotFoundException. ApplicationType is written
-        /// as the SDK writes enums, "Server_0".
+        /// Reads the file; a missing one throws FileNotFoundException.
         /// </summary>
         public static ApplicationConfiguration Load(string filePath)
         {
@@ -44,26 +36,17 @@ namespace Opc.Ua
             XNamespace ns = Namespace;
             var root = XDocument.Load(filePath).Root;
             var certificate = root.Element(ns + "SecurityConfiguration")?.Element(ns + "ApplicationCertificate");
-            var type = (string)root.Element(ns + "ApplicationType");
 
             return new ApplicationConfiguration
             {
-                ApplicationName = (string)root.Element(ns + "ApplicationName"),
                 ApplicationUri = (string)root.Element(ns + "ApplicationUri"),
-                ApplicationType = type == null ? ApplicationType.Server : Enum.Parse<ApplicationType>(type.Split('_')[0]),
                 SecurityConfiguration = new SecurityConfiguration
                 {
                     ApplicationCertificate = new CertificateIdentifier
                     {
-                        StoreType = (string)certificate?.Element(ns + "StoreType"),
                         StorePath = (string)certificate?.Element(ns + "StorePath"),
                         SubjectName = (string)certificate?.Element(ns + "SubjectName"),
                     },
-                },
-                ServerConfiguration = new ServerConfiguration
-                {
-                    BaseAddresses = root.Element(ns + "ServerConfiguration")?.Element(ns + "BaseAddresses")?
-                        .Elements().Select(e => e.Value).ToList() ?? new List<string>(),
                 },
             };
         }
@@ -80,8 +63,6 @@ namespace Opc.Ua
     /// </summary>
     public class CertificateIdentifier
     {
-        public string StoreType { get; set; }
-
         public string StorePath { get; set; }
 
         public string SubjectName { get; set; }
@@ -105,11 +86,6 @@ namespace Opc.Ua
                     : X509CertificateLoader.LoadCertificateFromFile(f))
                 .FirstOrDefault(c => c.SubjectName.Name == subject);
         }
-    }
-
-    public class ServerConfiguration
-    {
-        public List<string> BaseAddresses { get; set; }
     }
 }
 

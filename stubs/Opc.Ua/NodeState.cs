@@ -51,10 +51,6 @@ namespace Opc.Ua
 
         public LocalizedText Description { get; set; }
 
-        public string SymbolicName => BrowseName?.Name;
-
-        public object Handle { get; set; }
-
         public NodeStateChangeMasks ChangeMasks { get; set; }
 
         /// <summary>

@@ -128,7 +128,7 @@ namespace Opc.Ua.Server
         protected CustomNodeManager2(IServerInternal server, params string[] namespaceUris)
         {
             Server = server;
-            NamespaceIndexes = namespaceUris.Select(uri => (ushort)server.NamespaceUris.GetIndexOrAppend(uri)).ToArray();
+            NamespaceIndex = namespaceUris.Select(uri => (ushort)server.NamespaceUris.GetIndexOrAppend(uri)).ToArray()[0];
             SystemContext = new SystemContext { NamespaceUris = server.NamespaceUris, NodeIdFactory = this };
         }
 
@@ -136,9 +136,8 @@ namespace Opc.Ua.Server
 
         public SystemContext SystemContext { get; }
 
-        public ushort[] NamespaceIndexes { get; }
-
-        public ushort NamespaceIndex => NamespaceIndexes[0];
+        /// <summary>The index of the first namespace, in which New hands out NodeIds.</summary>
+        public ushort NamespaceIndex { get; }
 
         public virtual NodeId New(ISystemContext context, NodeState node) => new NodeId(++lastUsedId, NamespaceIndex);
 

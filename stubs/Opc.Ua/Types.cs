@@ -10,8 +10,6 @@ namespace Opc.Ua
 {
     public enum NodeClass { Unspecified = 0, Object = 1, Variable = 2, Method = 4 }
 
-    public enum IdType { Numeric, String }
-
     public enum ApplicationType { Server = 0, Client = 1, ClientAndServer = 2 }
 
     [Flags]
@@ -32,10 +30,8 @@ namespace Opc.Ua
 
     public static class ValueRanks
     {
-        public const int ScalarOrOneDimension = -3;
         public const int Any = -2;
         public const int Scalar = -1;
-        public const int OneOrMoreDimensions = 0;
         public const int OneDimension = 1;
     }
 
@@ -82,8 +78,6 @@ namespace Opc.Ua
         public object Identifier { get; }
 
         public ushort NamespaceIndex { get; }
-
-        public IdType IdType => Identifier is string ? IdType.String : IdType.Numeric;
 
         public static bool IsNull(NodeId nodeId) => nodeId is null || nodeId.Equals(Null);
 
@@ -152,26 +146,11 @@ namespace Opc.Ua
             NamespaceUri = namespaceUri;
         }
 
-        public ExpandedNodeId(NodeId nodeId)
-        {
-            Identifier = nodeId?.Identifier;
-            NamespaceIndex = nodeId?.NamespaceIndex ?? 0;
-        }
-
         public object Identifier { get; }
 
         public string NamespaceUri { get; }
 
-        public ushort NamespaceIndex { get; }
-
-        public static implicit operator ExpandedNodeId(NodeId nodeId) => new ExpandedNodeId(nodeId);
-
-        public static NodeId ToNodeId(ExpandedNodeId nodeId, NamespaceTable namespaceTable) =>
-            nodeId.NamespaceUri == null
-                ? new NodeId(Convert.ToUInt32(nodeId.Identifier), nodeId.NamespaceIndex)
-                : NodeId.Create(nodeId.Identifier, nodeId.NamespaceUri, namespaceTable);
-
-        public override string ToString() => NamespaceUri == null ? $"ns={NamespaceIndex};i={Identifier}" : $"nsu={NamespaceUri};i={Identifier}";
+        public override string ToString() => $"nsu={NamespaceUri};i={Identifier}";
     }
 
     public class QualifiedName : IEquatable<QualifiedName>
@@ -227,12 +206,6 @@ namespace Opc.Ua
     {
         private readonly List<string> uris = new List<string> { Namespaces.OpcUa };
 
-        public int Count => uris.Count;
-
-        public int GetIndex(string uri) => uris.IndexOf(uri);
-
-        public string GetString(uint index) => index < uris.Count ? uris[(int)index] : null;
-
         public int GetIndexOrAppend(string uri)
         {
             var index = uris.IndexOf(uri);
@@ -282,15 +255,12 @@ namespace Opc.Ua
         public const uint BadNotSupported = 0x803D0000;
         public const uint BadNotImplemented = 0x80400000;
         public const uint BadUserAccessDenied = 0x801F0000;
-        public const uint BadIdentityTokenRejected = 0x80210000;
         public const uint BadNodeIdUnknown = 0x80340000;
         public const uint BadNotReadable = 0x803A0000;
         public const uint BadNotWritable = 0x803B0000;
         public const uint BadNotFound = 0x803E0000;
-        public const uint BadNoMatch = 0x806F0000;
         public const uint BadTypeMismatch = 0x80740000;
         public const uint BadMethodInvalid = 0x80750000;
-        public const uint BadArgumentsMissing = 0x80760000;
         public const uint BadNotConnected = 0x808A0000;
         public const uint BadDeviceFailure = 0x808B0000;
         public const uint BadOutOfService = 0x808D0000;
@@ -348,8 +318,6 @@ namespace Opc.Ua
         public object Value { get; set; }
 
         public StatusCode StatusCode { get; set; }
-
-        public DateTime SourceTimestamp { get; set; }
     }
 
     /// <summary>A method argument, as the method nodes' InputArguments/OutputArguments hold them.</summary>
