@@ -41,8 +41,12 @@ namespace Opc.Ua
             string Text(string name) => element.Element(Uax + name)?.Value;
 
             NodeId = Id(element.Element(Uax + "NodeId")) ?? NodeId;
-            BrowseName = ParseBrowseName(element, uris, table) ?? BrowseName;
-            DisplayName = DisplayName ?? new LocalizedText(BrowseName?.Name);
+            if (ParseBrowseName(element, uris, table) is QualifiedName browseName)
+            {
+                BrowseName = browseName;
+                DisplayName = browseName.Name;
+            }
+
             if (element.Element(Uax + "Description") is XElement description)
             {
                 Description = new LocalizedText(description.Element(Uax + "Text")?.Value);
@@ -73,11 +77,11 @@ namespace Opc.Ua
 
             foreach (var childElement in element.Elements().Where(e => e.Name.Namespace != Uax))
             {
-                var browseName = ParseBrowseName(childElement, uris, table) ?? new QualifiedName(childElement.Name.LocalName);
-                var child = FindChild(context, browseName, false, null);
+                var childName = ParseBrowseName(childElement, uris, table) ?? new QualifiedName(childElement.Name.LocalName);
+                var child = FindChild(context, childName, false, null);
                 if (child == null)
                 {
-                    child = FindChild(context, browseName, true, null) ?? CreateChild(context, childElement, uris, table);
+                    child = FindChild(context, childName, true, null) ?? CreateChild(context, childElement, uris, table);
                     child.Parent = this;
                     child.Initialize(context);
                     if (!GetChildNodes(context).Contains(child)) AddChild(child);
