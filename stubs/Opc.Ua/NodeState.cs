@@ -49,8 +49,6 @@ namespace Opc.Ua
 
         public LocalizedText DisplayName { get; set; }
 
-        public LocalizedText Description { get; set; }
-
         public NodeStateChangeMasks ChangeMasks { get; set; }
 
         /// <summary>
@@ -107,7 +105,7 @@ namespace Opc.Ua
         {
             var list = new List<BaseInstanceState>();
             GetChildren(context, list);
-            return list.Where(c => !removed.Contains(c)).Distinct().ToList();
+            return list.Where(c => !removed.Contains(c)).ToList();
         }
 
         protected virtual BaseInstanceState FindChild(ISystemContext context, QualifiedName browseName, bool createOrReplace, BaseInstanceState replacement)

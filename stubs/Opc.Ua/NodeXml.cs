@@ -47,11 +47,6 @@ namespace Opc.Ua
                 DisplayName = browseName.Name;
             }
 
-            if (element.Element(Uax + "Description") is XElement description)
-            {
-                Description = new LocalizedText(description.Element(Uax + "Text")?.Value);
-            }
-
             if (this is BaseInstanceState instance)
             {
                 instance.ReferenceTypeId = Id(element.Element(Uax + "ReferenceTypeId")) ?? instance.ReferenceTypeId;

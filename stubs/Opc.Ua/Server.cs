@@ -127,12 +127,9 @@ namespace Opc.Ua.Server
 
         protected CustomNodeManager2(IServerInternal server, params string[] namespaceUris)
         {
-            Server = server;
             NamespaceIndex = namespaceUris.Select(uri => (ushort)server.NamespaceUris.GetIndexOrAppend(uri)).ToArray()[0];
             SystemContext = new SystemContext { NamespaceUris = server.NamespaceUris, NodeIdFactory = this };
         }
-
-        public IServerInternal Server { get; }
 
         public SystemContext SystemContext { get; }
 
@@ -173,17 +170,17 @@ namespace Opc.Ua.Server
     {
         private readonly List<NodeId> objects = new List<NodeId>();
 
+        private readonly CustomNodeManager2[] nodeManagers;
+
         public MasterNodeManager(IServerInternal server, ApplicationConfiguration configuration, string dynamicNamespaceUri, params CustomNodeManager2[] additionalManagers)
         {
-            NodeManagers = additionalManagers.ToList();
+            nodeManagers = additionalManagers;
         }
-
-        public IList<CustomNodeManager2> NodeManagers { get; }
 
         public void Startup()
         {
             var references = new Dictionary<NodeId, IList<NodeId>>();
-            foreach (var manager in NodeManagers)
+            foreach (var manager in nodeManagers)
             {
                 manager.CreateAddressSpace(references);
             }
@@ -193,11 +190,15 @@ namespace Opc.Ua.Server
 
         public void Shutdown()
         {
-            NodeManagers.ToList().ForEach(m => m.Dispose());
+            foreach (var manager in nodeManagers)
+            {
+                manager.Dispose();
+            }
+
             objects.Clear();
         }
 
-        public NodeState FindNode(NodeId nodeId) => NodeManagers.Select(m => m.Find(nodeId)).FirstOrDefault(n => n != null);
+        public NodeState FindNode(NodeId nodeId) => nodeManagers.Select(m => m.Find(nodeId)).FirstOrDefault(n => n != null);
 
         /// <summary>The nodes organized below the Objects folder.</summary>
         public IEnumerable<NodeState> GetObjects() => objects.Select(FindNode).Where(n => n != null);
