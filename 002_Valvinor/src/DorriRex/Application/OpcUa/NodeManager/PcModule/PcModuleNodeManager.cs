@@ -35,9 +35,9 @@ namespace DorriRex.Application.OpcUa.NodeManager.PcModule
 
         public override void CreateAddressSpace(IDictionary<NodeId, IList<NodeId>> externalReferences)
         {
+            this.modules = new NodeStateCollection();
             if (File.Exists(NodeSetFile) && File.Exists(EventNodesFile))
             {
-                this.modules = new NodeStateCollection();
                 using (var stream = File.OpenRead(NodeSetFile))
                 {
                     UANodeSet.Read(stream).Import(SystemContext, this.modules);
@@ -51,7 +51,6 @@ namespace DorriRex.Application.OpcUa.NodeManager.PcModule
             }
             else
             {
-                this.modules = new NodeStateCollection();
                 this.modules.AddRange(this.addressSpaceCreator.CreateModules(SystemContext));
             }
 
