@@ -4,6 +4,7 @@ using DorriRex.Application.Models;
 using DorriRex.Application.OpcUa.NodeManager.PcModule.AddressSpace;
 using DorriRex.ConsoleApp;
 using DorriRex.Domain.Enumerations;
+using DorriRex.Domain.Models;
 using Microsoft.Extensions.DependencyInjection;
 using Opc.Ua;
 using System.Collections.Generic;
@@ -37,6 +38,7 @@ namespace DorriRex.Tests
 
             Assert.Equal(dataType, variable.DataType.Identifier);
             Assert.Equal(path, Paths(module)[variable.NodeId]);
+            Assert.NotNull(module.FindChildBySymbolicName(context, "/Control"));
 
             variable.Parent.RemoveChild(variable);
             Assert.Null(module.FindChildBySymbolicName(context, path));
@@ -61,6 +63,19 @@ namespace DorriRex.Tests
             Assert.Equal(variable.AccessLevel == AccessLevels.CurrentReadOrWrite, variable.OnSimpleWriteValue != null);
             Assert.Equal(variable.OnSimpleWriteValue != null ? 2 : 1, records.Read(variable.NodeId).Methods.Length);
             Assert.Null(module.FindChildBySymbolicName(context, lacking));
+        }
+
+        [Fact]
+        public void WriteOnlyLayoutNodeIsKeptWithItsWriteHandler()
+        {
+            var module = services.GetService<IModuleFactory>().Create(context, DeviceConfigType.Panel, "Module");
+            var writeOnly = new ConfigNode { SymbolicPath = "/ParameterSet/DisplayBrightness", WriteMethod = new Method { Name = "RaldarenSetDisplayBrightness" } };
+            services.GetService<IDictRepository<DeviceConfigType, ConfigNode[]>>().Save(DeviceConfigType.Panel, new[] { writeOnly });
+
+            services.GetService<IModuleConfigService>().ProcessConfig(module, DeviceConfigType.Panel, "1", "0");
+
+            var variable = (BaseVariableState)module.FindChildBySymbolicName(context, writeOnly.SymbolicPath);
+            Assert.NotNull(variable.OnSimpleWriteValue);
         }
 
         private Dictionary<NodeId, string> Paths(BaseInstanceState module)

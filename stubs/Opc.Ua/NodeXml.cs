@@ -138,7 +138,7 @@ namespace Opc.Ua
                 {
                     var sample = (BaseInstanceState)Activator.CreateInstance(type, new object[] { null });
                     sample.Initialize(new SystemContext());
-                    var typeId = sample.TypeDefinitionId ?? sample.GetDefaultTypeDefinitionId(DefaultNamespaces);
+                    var typeId = sample.TypeDefinitionId;
                     if (typeId?.Identifier is uint id && !found.ContainsKey(id)) found[id] = type;
                 }
 

@@ -278,6 +278,7 @@ namespace Valvinor.OpcUa.BrTypes
         /// </summary>
         protected override void Initialize(ISystemContext context)
         {
+            base.Initialize(context);
             Initialize(context, InitializationString);
             InitializeOptionalChildren(context);
         }

@@ -151,6 +151,7 @@ namespace Valvinor.OpcUa.Hmi.Raldaren.Types
         /// <param name="context">The context.</param>
         protected override void Initialize(Opc.Ua.ISystemContext context)
         {
+            base.Initialize(context);
             Initialize(context, InitializationString);
             InitializeOptionalChildren(context);
         }

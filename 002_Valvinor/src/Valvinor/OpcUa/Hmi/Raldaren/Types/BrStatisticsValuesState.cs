@@ -51,6 +51,7 @@ namespace Valvinor.OpcUa.Hmi.Raldaren.Types
         /// <param name="context">The context.</param>
         protected override void Initialize(ISystemContext context)
         {
+            base.Initialize(context);
             Initialize(context, InitializationString);
             InitializeOptionalChildren(context);
         }

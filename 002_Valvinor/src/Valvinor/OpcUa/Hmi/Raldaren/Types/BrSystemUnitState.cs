@@ -245,6 +245,7 @@ namespace Valvinor.OpcUa.Hmi.Raldaren.Types
         /// </summary>
         protected override void Initialize(ISystemContext context)
         {
+            base.Initialize(context);
             Initialize(context, InitializationString);
             InitializeOptionalChildren(context);
         }

@@ -142,6 +142,7 @@ namespace Valvinor.OpcUa.Hmi.Raldaren.Types {
 		/// <remarks />
 		protected override void Initialize(Opc.Ua.ISystemContext context)
 		{
+			base.Initialize(context);
 			Initialize(context, InitializationString);
 			InitializeOptionalChildren(context);
 		}

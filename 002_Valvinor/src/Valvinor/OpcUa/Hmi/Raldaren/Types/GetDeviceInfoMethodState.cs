@@ -36,6 +36,7 @@ namespace Valvinor.OpcUa.Hmi.Raldaren.Types
         /// </summary>
         protected override void Initialize(ISystemContext context)
         {
+            base.Initialize(context);
             this.Initialize(context, InitializationString);
             this.InitializeOptionalChildren(context);
         }

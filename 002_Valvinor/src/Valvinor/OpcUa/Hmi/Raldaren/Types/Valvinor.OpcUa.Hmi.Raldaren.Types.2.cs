@@ -29,6 +29,7 @@ namespace Valvinor.OpcUa.Hmi.Raldaren.Types
         
         protected override void Initialize(Opc.Ua.ISystemContext context)
         {
+            base.Initialize(context);
             Initialize(context, InitializationString);
             InitializeOptionalChildren(context);
         }

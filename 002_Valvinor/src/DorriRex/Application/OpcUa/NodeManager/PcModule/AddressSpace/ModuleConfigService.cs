@@ -32,8 +32,8 @@ namespace DorriRex.Application.OpcUa.NodeManager.PcModule.AddressSpace
 
         /// <summary>
         /// The first pass binds handlers and drops nodes with no read or write method. The second
-        /// pass probes every remaining node. The probe depends on the handlers bound in the first
-        /// pass, so the two passes must stay in this order.
+        /// pass probes every remaining node that has a read handler. The probe depends on the
+        /// handlers bound in the first pass, so the two passes must stay in this order.
         /// </summary>
         public void ProcessConfig(Opc.Ua.BaseInstanceState module, DeviceConfigType configType, string deviceNumber, string moduleNumber)
         {
@@ -107,15 +107,16 @@ namespace DorriRex.Application.OpcUa.NodeManager.PcModule.AddressSpace
 
             foreach (var node in nodeList)
             {
-                // Nodes removed in the first pass are no longer found here and are skipped.
-                if (!(module.FindChildBySymbolicName(null, node.SymbolicPath) is Opc.Ua.BaseVariableState baseVariableState))
+                // Nodes removed in the first pass are no longer found here and are skipped, and so
+                // are write-only nodes, which have no read handler to probe.
+                if (!(module.FindChildBySymbolicName(null, node.SymbolicPath) is Opc.Ua.BaseVariableState baseVariableState)
+                    || baseVariableState.OnSimpleReadValue == null)
                 {
                     continue;
                 }
 
                 // The probe reads once through the bound read handler. A null result means the
-                // hardware provides no value, so the node is removed. A write-only node has no
-                // read handler here, so this call would fail on it.
+                // hardware provides no value, so the node is removed.
                 object value = null;
                 baseVariableState.OnSimpleReadValue(null, baseVariableState, ref value);
 
