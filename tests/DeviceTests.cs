@@ -81,10 +81,14 @@ namespace DorriRex.Tests
             var unplugged = Assert.Throws<RaldarenWin32Exception>(() => methods.RaldarenGetDisplayBrightness(null, Method("1")));
             var notSupported = Assert.Throws<RaldarenWin32Exception>(() => methods.RaldarenGetFirmwareValue(null, Method("2", "PanelVersion")));
             var notFound = Assert.Throws<RaldarenWin32Exception>(() => methods.RaldarenGetKeyCfgValue(Node(DataTypes.String), Method("0", "UserInfo")));
+            methods.RaldarenGetDisplayBrightness(null, Method("0"));
+            var oem1Statistics = new EventMethod { Device = "1", Module = "Oem1", Value = "OnCycles", Item = "1" };
+            var oem1 = Assert.Throws<RaldarenWin32Exception>(() => methods.RaldarenGetPanelModuleStatisticsValue(Node(DataTypes.UInt32), oem1Statistics));
 
             Assert.Equal(55, unplugged.ErrorCode);
             Assert.Equal(50, notSupported.ErrorCode);
             Assert.Equal(126, notFound.ErrorCode);
+            Assert.Equal(55, oem1.ErrorCode);
             Assert.Equal(new byte[] { 0, 2 }, deviceInfo.GetDetectedPanel());
         }
     }

@@ -161,7 +161,7 @@ namespace DorriRex.Tests
         }
 
         [Fact]
-        public void UnpluggedPanelReadFailsWithItsStatusWhileConstantsComeFromTheCache()
+        public void UnpluggedPanelReadAndWriteFailWhileConstantsComeFromTheCache()
         {
             var session = StartServer(NewServices());
             NativeMethods.SimulateUnplugPanel(1);
@@ -171,6 +171,7 @@ namespace DorriRex.Tests
             Assert.Equal(StatusCodes.BadOutOfService, temperature.StatusCode.Code);
             Assert.Contains("Warning: OnReadNode Panel1/ParameterSet/Temperature1 failed with error code 55.", log.Lines);
             Assert.Equal("PNL24-00102", Read(session, "Panel1/SerialNumber"));
+            Assert.Equal(StatusCodes.Bad, Write(session, "Panel1/ParameterSet/DisplayBrightness", (byte)10));
         }
 
         [Fact]

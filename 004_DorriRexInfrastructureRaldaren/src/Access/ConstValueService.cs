@@ -6,8 +6,8 @@ using System;
 namespace DorriRex.Infrastructure.Raldaren.Access
 {
     /// <summary>
-    /// Read decorator that caches the first value read for nodes configured as constant, so later
-    /// reads skip the device.
+    /// Read decorator that caches the first good value read for nodes configured as constant, so
+    /// later reads skip the device.
     /// </summary>
     public class ConstValueService : IReadValueService
     {
@@ -31,9 +31,15 @@ namespace DorriRex.Infrastructure.Raldaren.Access
             // without a null check.
             if (eventConfigRepository.Read(node.NodeId).IsConstant && constNodeRepository.Read(node.NodeId) == null)
             { 
-                // Whatever the first read returns is cached, including a bad status, and stays
-                // cached for constant nodes.
-                constNodeRepository.Save(node.NodeId, decorated.ReadValue(node)); 
+                // The first good read is cached and stays cached for constant nodes; a bad status
+                // is returned uncached, so the next read asks the device again.
+                var dataValue = decorated.ReadValue(node);
+                if (StatusCode.IsBad(dataValue.StatusCode))
+                {
+                    return dataValue;
+                }
+
+                constNodeRepository.Save(node.NodeId, dataValue); 
             }
 
             // Non-constant nodes have no cache entry and fall through to a live read on every

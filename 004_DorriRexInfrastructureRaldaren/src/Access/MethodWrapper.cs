@@ -454,27 +454,24 @@ namespace DorriRex.Infrastructure.Raldaren.Access
             var itemNumber = byte.Parse(method.Item);
             switch (node.DataType.Identifier)
             {
-                // The return value of the driver call is ignored in every branch, so a failed read
-                // returns whatever the out value holds instead of throwing; the WithDefault
-                // wrapper therefore only catches parse errors.
                 case DataTypes.String:
                     {
-                        NativeMethods.RaldarenGetPanelModuleFactoryValue(moduleFactoryValue, panelNumber, moduleNumber, itemNumber, out string result);
+                        ExecuteCorrect(NativeMethods.RaldarenGetPanelModuleFactoryValue(moduleFactoryValue, panelNumber, moduleNumber, itemNumber, out string result));
                         return result;
                     }
                 case DataTypes.LocalizedText:
                     {
-                        NativeMethods.RaldarenGetPanelModuleFactoryValue(moduleFactoryValue, panelNumber, moduleNumber, itemNumber, out string result);
+                        ExecuteCorrect(NativeMethods.RaldarenGetPanelModuleFactoryValue(moduleFactoryValue, panelNumber, moduleNumber, itemNumber, out string result));
                         return new LocalizedText(result);
                     }
                 case DataTypes.UInt16:
                     {
-                        NativeMethods.RaldarenGetPanelModuleFactoryValue(moduleFactoryValue, panelNumber, moduleNumber, itemNumber, out ushort result);
+                        ExecuteCorrect(NativeMethods.RaldarenGetPanelModuleFactoryValue(moduleFactoryValue, panelNumber, moduleNumber, itemNumber, out ushort result));
                         return result;
                     }
                 case DataTypes.UInt32:
                     {
-                        NativeMethods.RaldarenGetPanelModuleFactoryValue(moduleFactoryValue, panelNumber, moduleNumber, itemNumber, out uint result);
+                        ExecuteCorrect(NativeMethods.RaldarenGetPanelModuleFactoryValue(moduleFactoryValue, panelNumber, moduleNumber, itemNumber, out uint result));
                         return result;
                     }
                 default:
@@ -577,6 +574,7 @@ namespace DorriRex.Infrastructure.Raldaren.Access
                     {   // Fallback to OEM1 funtions...
                         if (moduleStatisticsValue == ModuleStatisticsValue.OnCycles && moduleNumber == PanelModuleNumber.Oem1 && itemNumber == 1)
                         {
+                            NativeMethods.RaldarenSelectPanel(panelNumber);
                             ExecuteCorrect(NativeMethods.RaldarenGetStatisticsValue(StatisticsValue.OnCycles, out uint result));
                             return result;
                         }
@@ -594,6 +592,7 @@ namespace DorriRex.Infrastructure.Raldaren.Access
                         {
                             // The older call returns on-hours as an unsigned integer, so it is
                             // widened to float to match the node's Float type.
+                            NativeMethods.RaldarenSelectPanel(panelNumber);
                             ExecuteCorrect(NativeMethods.RaldarenGetStatisticsValue(StatisticsValue.OnHours, out uint result));
                             return (float)result;
                         }
@@ -719,39 +718,38 @@ namespace DorriRex.Infrastructure.Raldaren.Access
         {
             NativeMethods.RaldarenSelectPanel(byte.Parse(method.Device));
             var ledNumber = byte.Parse(method.Value);
-            // An unrecognised LED state name leaves the default LedState, and the driver's result
-            // is not checked in any setter.
+            // An unrecognised LED state name leaves the default LedState.
             Enum.TryParse(value.ToString(), out LedState ledState);
             NativeMethods.RaldarenGetKeyLayer(out var keyLayer);
-            NativeMethods.RaldarenSetLed(keyLayer, ledNumber, ledState);
+            ExecuteCorrect(NativeMethods.RaldarenSetLed(keyLayer, ledNumber, ledState));
         }
         public void RaldarenSetLedMatrix(BaseVariableState node, EventMethod method, object value)
         {
             NativeMethods.RaldarenSelectPanel(byte.Parse(method.Device));
             NativeMethods.RaldarenGetKeyLayer(out var keyLayer);
             var matrix = (byte[])value;
-            NativeMethods.RaldarenSetLedMatrix(keyLayer, matrix);
+            ExecuteCorrect(NativeMethods.RaldarenSetLedMatrix(keyLayer, matrix));
         }
         public void RaldarenSetPanelLockTime(BaseVariableState node, EventMethod method, object value)
         {
             NativeMethods.RaldarenSelectPanel(byte.Parse(method.Device));
             // The written value must already be boxed as the exact type cast here (int, uint, byte
             // or bool), or an InvalidCastException is thrown.
-            NativeMethods.RaldarenSetPanelLockTime((int)value);
+            ExecuteCorrect(NativeMethods.RaldarenSetPanelLockTime((int)value));
         }
         public void RaldarenSetUserSerialId(BaseVariableState node, EventMethod method, object value)
         {
-            NativeMethods.RaldarenSetUserSerialId((uint)value);
+            ExecuteCorrect(NativeMethods.RaldarenSetUserSerialId((uint)value));
         }
         public void RaldarenSetDisplayBrightness(BaseVariableState node, EventMethod method, object value)
         {
             NativeMethods.RaldarenSelectPanel(byte.Parse(method.Device));
-            NativeMethods.RaldarenSetDisplayBrightness((byte)value);
+            ExecuteCorrect(NativeMethods.RaldarenSetDisplayBrightness((byte)value));
         }
         public void RaldarenEnableKeys(BaseVariableState node, EventMethod method, object value)
         {
             NativeMethods.RaldarenSelectPanel(byte.Parse(method.Device));
-            NativeMethods.RaldarenEnableKeys((bool)value);
+            ExecuteCorrect(NativeMethods.RaldarenEnableKeys((bool)value));
         }
         public void RaldarenLockPanel(BaseVariableState node, EventMethod method, object value)
         {
@@ -760,7 +758,7 @@ namespace DorriRex.Infrastructure.Raldaren.Access
             // Locking uses the fixed mode UnlockAllControls; only the locked flag comes from the
             // written value.
             var lockMode = PanelLockMode.UnlockAllControls;
-            NativeMethods.RaldarenLockPanel(locked, lockMode);
+            ExecuteCorrect(NativeMethods.RaldarenLockPanel(locked, lockMode));
         }
         #endregion
 
