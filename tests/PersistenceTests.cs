@@ -37,6 +37,9 @@ namespace DorriRex.Tests
             Assert.True(read.IsConstant);
             Assert.Equal("RaldarenGetKey", read.Methods.Single().Name);
             Assert.Equal("3", read.Methods.Single().Value);
+            var missing = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Assert.Throws<FileNotFoundException>(() => loaded.GetService<IEventNodeConfig>().Load(missing));
+            Assert.False(File.Exists(missing));
         }
 
         [Fact]

@@ -37,9 +37,8 @@ namespace DorriRex.Persistence
         public void Load(string filePath)
         {
             var path = @filePath;
-            // OpenOrCreate makes an empty file when none exists; deserializing that empty stream
-            // throws rather than loading nothing.
-            using (var fs = File.Open(path, FileMode.OpenOrCreate))
+            // Open throws FileNotFoundException when the file does not exist and creates none.
+            using (var fs = File.Open(path, FileMode.Open))
             {
                 foreach(var node in this.serializer.Deserialize(fs, new XmlRootAttribute { ElementName = "Nodes" }))
                 {
