@@ -86,7 +86,9 @@ namespace DorriRex.ConsoleApp
                 throw;
             }
 
-            // Rebuild logger becasue configuation could change the log level.
+            // Rebuild logger becasue configuation could change the log level. The bootstrap
+            // logger is disposed first, so that its file is closed before the new one opens it.
+            (logger as IDisposable)?.Dispose();
             return loggerFactory
                     .AddSerilog(BuildLogger(logLevel, outputPath))
                     .CreateLogger<ServerApplication>();
