@@ -183,7 +183,7 @@ namespace Opc.Ua
 
         public NodeId TypeDefinitionId { get; set; }
 
-        protected internal virtual NodeId GetDefaultTypeDefinitionId(NamespaceTable namespaceUris) => null;
+        protected virtual NodeId GetDefaultTypeDefinitionId(NamespaceTable namespaceUris) => null;
 
         protected internal override void Initialize(ISystemContext context)
         {
