@@ -17,8 +17,8 @@ namespace DorriRex.Persistence.Dictionaries
         public TValue Read(TKey key)
         {
             // A missing key yields default(TValue), null for reference types, with no exception.
-            this.entries.TryGetValue(key, out var myValue);
-            return myValue;
+            this.entries.TryGetValue(key, out var value);
+            return value;
         }
 
         public ICollection<TValue> ReadAll()

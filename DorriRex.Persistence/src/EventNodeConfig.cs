@@ -25,10 +25,9 @@ namespace DorriRex.Persistence
         public void Save(string filePath)
         {
             var nodes = this.eventConfigRepository.ReadAll(); 
-            var path = @filePath;
             // FileMode.Create truncates an existing file, so the file then holds only the nodes
             // currently in the repository.
-            using (var fs = File.Open(path, FileMode.Create))
+            using (var fs = File.Open(filePath, FileMode.Create))
             {
                 this.serializer.Serialize(fs, nodes.ToArray(), new XmlRootAttribute { ElementName = "Nodes" });
             }
@@ -36,9 +35,8 @@ namespace DorriRex.Persistence
 
         public void Load(string filePath)
         {
-            var path = @filePath;
             // Open throws FileNotFoundException when the file does not exist and creates none.
-            using (var fs = File.Open(path, FileMode.Open))
+            using (var fs = File.Open(filePath, FileMode.Open))
             {
                 foreach(var node in this.serializer.Deserialize(fs, new XmlRootAttribute { ElementName = "Nodes" }))
                 {
