@@ -69,14 +69,14 @@ namespace DorriRex.Infrastructure.Raldaren.Access
         {
             // Detection on module 0 decides the result: when no module 0 is detected, the panel
             // counts as classic.
-            var classic = NativeMethods.RaldarenGetPanelModuleFactoryValue(
+            var moduleZeroDetected = NativeMethods.RaldarenGetPanelModuleFactoryValue(
                     ModuleFactoryValue.RaldarenModuleFactoryValueDetection,
                     panelNumber,
                     PanelModuleNumber.RaldarenPanelModuleNumber0,
                     0,
                     out uint value);
 
-            return !classic;
+            return !moduleZeroDetected;
 
         }
 

@@ -34,10 +34,10 @@ namespace DorriRex.Infrastructure.Raldaren.Access
             // none exists; an overload of the same name makes it throw.
             MethodInfo methodInfo = methodWrapper.GetType().GetMethod(method.Name);
             // The target method must take the node and its configured method in this order.
-            object[] setStatus = new object[] { node, method };
+            object[] parameters = new object[] { node, method };
             // Any exception thrown by the target method arrives wrapped in a
             // TargetInvocationException.
-            var value = methodInfo.Invoke(methodWrapper, setStatus);
+            var value = methodInfo.Invoke(methodWrapper, parameters);
             return new DataValue() { Value = value };
         }
 

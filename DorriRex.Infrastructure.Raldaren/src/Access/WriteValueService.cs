@@ -32,8 +32,8 @@ namespace DorriRex.Infrastructure.Raldaren.Access
             MethodInfo methodInfo = methodWrapper.GetType().GetMethod(method.Name);
             // The target method must take the node, its configured method and the value, in that
             // order.
-            object[] setStatus = new object[] { node, method, value };
-            methodInfo.Invoke(methodWrapper, setStatus);
+            object[] parameters = new object[] { node, method, value };
+            methodInfo.Invoke(methodWrapper, parameters);
         }
     }
 }

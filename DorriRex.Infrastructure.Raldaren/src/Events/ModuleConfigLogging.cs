@@ -15,10 +15,10 @@ namespace DorriRex.Infrastructure.Raldaren.Events
         private readonly IModuleConfigService decorated;
         private readonly ILogger logger;
 
-        public ModuleConfigLogging(IModuleConfigService decorated, ILoggerFactory logger)
+        public ModuleConfigLogging(IModuleConfigService decorated, ILoggerFactory loggerFactory)
         {
             this.decorated = decorated ?? throw new ArgumentNullException(nameof(decorated));
-            this.logger = logger.CreateLogger<ModuleConfigService>();
+            this.logger = loggerFactory.CreateLogger<ModuleConfigService>();
         }
 
         public void ProcessConfig(BaseInstanceState module, DeviceConfigType configType, string deviceNumber, string moduleNumber)

@@ -18,11 +18,11 @@ namespace DorriRex.Infrastructure.Raldaren.Events
         private readonly ISymbolicPathDict symbolicPathDict;
 
         public NodeEventsLogging(INodeEvents decorated, 
-            ILoggerFactory logger, 
+            ILoggerFactory loggerFactory, 
             ISymbolicPathDict symbolicPathDict)
         {
-            this.decorated = decorated ?? throw new ArgumentNullException(nameof(NodeEvents));
-            this.logger = logger.CreateLogger<NodeEvents>();
+            this.decorated = decorated ?? throw new ArgumentNullException(nameof(decorated));
+            this.logger = loggerFactory.CreateLogger<NodeEvents>();
             this.symbolicPathDict = symbolicPathDict;
         }
 
