@@ -7,6 +7,7 @@ using Opc.Ua;
 using System;
 using System.Runtime.InteropServices;
 using DataTypes = Opc.Ua.DataTypes;
+using BrDataTypes = Valvinor.OpcUa.Hmi.Raldaren.Types.DataTypes;
 
 namespace DorriRex.Infrastructure.Raldaren.Access
 {
@@ -51,8 +52,7 @@ namespace DorriRex.Infrastructure.Raldaren.Access
             ExecuteCorrect(NativeMethods.RaldarenGetKey(keyNumber, out var state));
             // The driver's key state is mapped to the OPC UA enumeration by its integer value, so
             // both enumerations must keep the same numbering.
-            var decodedResult = Convert.ToInt32(state);
-            return (BrKeyState)decodedResult;
+            return (BrKeyState)Convert.ToInt32(state);
         }
         public object RaldarenGetLed(BaseVariableState node, EventMethod method)
         {
@@ -63,8 +63,7 @@ namespace DorriRex.Infrastructure.Raldaren.Access
             NativeMethods.RaldarenGetKeyLayer(out var keyLayer);
             LedState result = default;
             ExecuteCorrect(NativeMethods.RaldarenGetLed(keyLayer, ledNumber, ref result));
-            var decodedResult = Convert.ToInt32(result);
-            return (BrLedState)decodedResult;
+            return (BrLedState)Convert.ToInt32(result);
         }
         public object RaldarenGetSelectedPanel(BaseVariableState node, EventMethod method)
         {
@@ -124,10 +123,9 @@ namespace DorriRex.Infrastructure.Raldaren.Access
                         ExecuteCorrect(NativeMethods.RaldarenGetKeyCfgValue(keyCfgValue, out string result));
                         return result;
                     }
-                // Node data type identifier for the key configuration state enumeration; the
-                // driver reports it as a bool, which is mapped to the enum by its integer value
-                // (false 0, true 1).
-                case 15009u: //OPCUaId_BrKeyCfgState
+                // The key configuration state enumeration: the driver reports it as a bool, which
+                // is mapped to the enum by its integer value (false 0, true 1).
+                case BrDataTypes.BrKeyCfgState:
                     {
                         ExecuteCorrect(NativeMethods.RaldarenGetKeyCfgValue(keyCfgValue, out bool state));
                         return (BrKeyCfgState)Convert.ToInt32(state);
@@ -206,15 +204,14 @@ namespace DorriRex.Infrastructure.Raldaren.Access
                 case DataTypes.Boolean:
                     {
                         ExecuteCorrect(NativeMethods.RaldarenGetHardwareValue(hardwareValue, out bool result));
-                        return Convert.ToBoolean(result);
+                        return result;
                     }
                 case DataTypes.Int32:
-                // Also handled as Int32; the node data type identifier is a custom type read as an
-                // integer.
-                case 15007u:
+                // The CMOS battery state enumeration is read as an integer too.
+                case BrDataTypes.BrCmosBatteryState:
                     {
                         ExecuteCorrect(NativeMethods.RaldarenGetHardwareValue(hardwareValue, out int result));
-                        return Convert.ToInt32(result);
+                        return result;
                     }
                 default:
                     throw new NotImplementedException();
@@ -278,17 +275,17 @@ namespace DorriRex.Infrastructure.Raldaren.Access
                 case DataTypes.UInt16:
                     {
                         ExecuteCorrect(NativeMethods.RaldarenGetFactoryValue(factoryValue, out ushort result));
-                        return Convert.ToUInt16(result);
+                        return result;
                     }
                 case DataTypes.UInt32:
                     {
                         ExecuteCorrect(NativeMethods.RaldarenGetFactoryValue(factoryValue, out uint result));
-                        return Convert.ToUInt32(result);
+                        return result;
                     }
                 case DataTypes.Int16:
                     {
                         ExecuteCorrect(NativeMethods.RaldarenGetFactoryValue(factoryValue, out short result));
-                        return Convert.ToInt16(result);
+                        return result;
                     }
                 default:
                     throw new NotImplementedException();
@@ -297,10 +294,9 @@ namespace DorriRex.Infrastructure.Raldaren.Access
         public object RaldarenGetModuleTemperatureValue(BaseVariableState node, EventMethod method)
         {
             Enum.TryParse(method.Value, out ModuleTemperatureValue moduleTemperatureValue);
-            ModuleNumber moduleNumber = 0;
             // Module reads pass module and item to the driver directly and do not select a panel
             // first.
-            Enum.TryParse(method.Module, out moduleNumber);
+            Enum.TryParse(method.Module, out ModuleNumber moduleNumber);
             var itemNumber = byte.Parse(method.Item);
 
             ExecuteCorrect(NativeMethods.RaldarenGetModuleTemperatureValue(moduleTemperatureValue, moduleNumber, itemNumber, out var result));
@@ -309,8 +305,7 @@ namespace DorriRex.Infrastructure.Raldaren.Access
         public object RaldarenGetModuleFirmwareValue(BaseVariableState node, EventMethod method)
         {
             Enum.TryParse(method.Value, out ModuleFirmwareValue moduleFirmwareValue);
-            ModuleNumber moduleNumber = 0;
-            Enum.TryParse(method.Module, out moduleNumber);
+            Enum.TryParse(method.Module, out ModuleNumber moduleNumber);
 
             var itemNumber = byte.Parse(method.Item);
             if (NativeMethods.RaldarenGetModuleFirmwareValue(moduleFirmwareValue, moduleNumber, itemNumber, out var result))
@@ -325,8 +320,7 @@ namespace DorriRex.Infrastructure.Raldaren.Access
         public object RaldarenGetModuleFactoryValue(BaseVariableState node, EventMethod method)
         {
             Enum.TryParse(method.Value, out ModuleFactoryValue moduleFactoryValue);
-            ModuleNumber moduleNumber = 0;
-            Enum.TryParse(method.Module, out moduleNumber);
+            Enum.TryParse(method.Module, out ModuleNumber moduleNumber);
 
             var itemNumber = byte.Parse(method.Item);
             switch (node.DataType.Identifier)
@@ -344,12 +338,12 @@ namespace DorriRex.Infrastructure.Raldaren.Access
                 case DataTypes.UInt16:
                     {
                         ExecuteCorrect(NativeMethods.RaldarenGetModuleFactoryValue(moduleFactoryValue, moduleNumber, itemNumber, out ushort result));
-                        return Convert.ToUInt16(result);
+                        return result;
                     }
                 case DataTypes.UInt32:
                     {
                         ExecuteCorrect(NativeMethods.RaldarenGetModuleFactoryValue(moduleFactoryValue, moduleNumber, itemNumber, out uint result));
-                        return Convert.ToUInt32(result);
+                        return result;
                     }
                 default:
                     throw new NotImplementedException();
@@ -358,8 +352,7 @@ namespace DorriRex.Infrastructure.Raldaren.Access
         public object RaldarenGetModuleFactoryValueWithDefault(BaseVariableState node, EventMethod method)
         {
             Enum.TryParse(method.Value, out ModuleFactoryValue moduleFactoryValue);
-            ModuleNumber moduleNumber = 0;
-            Enum.TryParse(method.Module, out moduleNumber);
+            Enum.TryParse(method.Module, out ModuleNumber moduleNumber);
 
             switch (node.DataType.Identifier)
             {
@@ -395,8 +388,7 @@ namespace DorriRex.Infrastructure.Raldaren.Access
         public object RaldarenGetModuleStatisticsValue(BaseVariableState node, EventMethod method)
         {
             Enum.TryParse(method.Value, out ModuleStatisticsValue moduleStatisticsValue);
-            ModuleNumber moduleNumber = 0;
-            Enum.TryParse(method.Module, out moduleNumber);
+            Enum.TryParse(method.Module, out ModuleNumber moduleNumber);
 
             var itemNumber = byte.Parse(method.Item);
             switch (node.DataType.Identifier)
@@ -418,8 +410,7 @@ namespace DorriRex.Infrastructure.Raldaren.Access
         public object RaldarenGetModuleFanValue(BaseVariableState node, EventMethod method)
         {
             Enum.TryParse(method.Value, out ModuleFanValue moduleFanValue);
-            ModuleNumber moduleNumber = 0;
-            Enum.TryParse(method.Module, out moduleNumber);
+            Enum.TryParse(method.Module, out ModuleNumber moduleNumber);
 
             var itemNumber = byte.Parse(method.Item);
             switch (node.DataType.Identifier)
@@ -449,8 +440,7 @@ namespace DorriRex.Infrastructure.Raldaren.Access
         {
             Enum.TryParse(method.Value, out ModuleFactoryValue moduleFactoryValue);
             var panelNumber = byte.Parse(method.Device);
-            PanelModuleNumber moduleNumber = 0;
-            Enum.TryParse(method.Module, out moduleNumber);
+            Enum.TryParse(method.Module, out PanelModuleNumber moduleNumber);
             var itemNumber = byte.Parse(method.Item);
             switch (node.DataType.Identifier)
             {
@@ -481,8 +471,7 @@ namespace DorriRex.Infrastructure.Raldaren.Access
         public object RaldarenGetPanelModuleFactoryValueWithDefault(BaseVariableState node, EventMethod method)
         {
             Enum.TryParse(method.Value, out ModuleFactoryValue moduleFactoryValue);
-            PanelModuleNumber moduleNumber = 0;
-            Enum.TryParse(method.Module, out moduleNumber);
+            Enum.TryParse(method.Module, out PanelModuleNumber moduleNumber);
             switch (node.DataType.Identifier)
             {
                 case DataTypes.String:
@@ -517,8 +506,7 @@ namespace DorriRex.Infrastructure.Raldaren.Access
         {
             Enum.TryParse(method.Value, out ModuleFirmwareValue moduleFirmwareValue);
             var panelNumber = byte.Parse(method.Device);
-            PanelModuleNumber moduleNumber = 0;
-            Enum.TryParse(method.Module, out moduleNumber);
+            Enum.TryParse(method.Module, out PanelModuleNumber moduleNumber);
             var itemNumber = byte.Parse(method.Item);
             switch (node.DataType.Identifier)
             {
@@ -786,9 +774,9 @@ namespace DorriRex.Infrastructure.Raldaren.Access
         /// Every driver call returns false on failure and sets the Win32 last error; this must run
         /// right after the call so no other interop call overwrites that error code.
         /// </summary>
-        private void ExecuteCorrect(bool bo)
+        private void ExecuteCorrect(bool succeeded)
         {
-            if (!bo)
+            if (!succeeded)
             {
                 RaiseWin32Error();
             }
