@@ -101,7 +101,7 @@ namespace DorriRex.Application.OpcUa.NodeManager.PcModule.AddressSpace
                 }
                 else
                 {
-                    ((Opc.Ua.BaseInstanceState)baseVariableState).Parent.RemoveChild((Opc.Ua.BaseInstanceState)baseVariableState);
+                    baseVariableState.Parent.RemoveChild(baseVariableState);
                 }
             }
 
@@ -133,8 +133,8 @@ namespace DorriRex.Application.OpcUa.NodeManager.PcModule.AddressSpace
         /// </summary>
         public void ProcessEventNodes(Opc.Ua.BaseInstanceState module)
         {
-            var nodeHieararchyDictionary = new Dictionary<Opc.Ua.NodeId, string>();
-            module.GetInstanceHierarchy(null, null, nodeHieararchyDictionary);
+            var nodeHierarchyDictionary = new Dictionary<Opc.Ua.NodeId, string>();
+            module.GetInstanceHierarchy(null, null, nodeHierarchyDictionary);
 
             var eventConfigCollection = this.eventConfigRepository.ReadAll();
 
@@ -142,7 +142,7 @@ namespace DorriRex.Application.OpcUa.NodeManager.PcModule.AddressSpace
             {
                 // If the NodeId is not in this module's hierarchy, symbolicPath stays null and the
                 // lookup below yields no variable, so the record is skipped.
-                nodeHieararchyDictionary.TryGetValue(eventNodeType.NodeId, out string symbolicPath);
+                nodeHierarchyDictionary.TryGetValue(eventNodeType.NodeId, out string symbolicPath);
 
                 var baseVariableState = module.FindChildBySymbolicName(null, symbolicPath) as Opc.Ua.BaseVariableState;
 
