@@ -31,7 +31,7 @@ namespace DorriRex.ConsoleApp
             {
                 // Wait wraps async failures in AggregateException; Handle rethrows the first inner
                 // exception, so Main can catch InvalidCertificateException by its own type.
-                Server().Wait();
+                StartServer().Wait();
             }
             catch (AggregateException ex)
             {
@@ -87,7 +87,7 @@ namespace DorriRex.ConsoleApp
             }
         }
 
-        private async Task Server()
+        private async Task StartServer()
         {
 
             var application = new ApplicationInstance

@@ -11,7 +11,7 @@ using DorriRex.Persistence.Serialization;
 
 namespace DorriRex.ConsoleApp
 {
-    public static class IserviceCollectionExtension
+    public static class ServiceCollectionExtensions
     {
         public static IServiceCollection AddDependencies(this IServiceCollection services)
         {
@@ -31,17 +31,17 @@ namespace DorriRex.ConsoleApp
                 .AddSingleton<ModuleConfigService>()
                 .AddSingleton<IModuleConfigService>(provider =>
                 {
-                    var innerContext = provider.GetService<ModuleConfigService>();
-                    var logger = provider.GetService<Microsoft.Extensions.Logging.ILoggerFactory>();
-                    return new ModuleConfigLogging(innerContext, logger);
+                    var decorated = provider.GetService<ModuleConfigService>();
+                    var loggerFactory = provider.GetService<Microsoft.Extensions.Logging.ILoggerFactory>();
+                    return new ModuleConfigLogging(decorated, loggerFactory);
                 })
                 .AddSingleton<NodeEvents>()
                 .AddSingleton<INodeEvents>(provider =>
                 {
-                    var innerContext = provider.GetService<NodeEvents>();
-                    var logger = provider.GetService<Microsoft.Extensions.Logging.ILoggerFactory>();
+                    var decorated = provider.GetService<NodeEvents>();
+                    var loggerFactory = provider.GetService<Microsoft.Extensions.Logging.ILoggerFactory>();
                     var paths = provider.GetService<ISymbolicPathDict>();
-                    return new NodeEventsLogging(innerContext, logger, paths);
+                    return new NodeEventsLogging(decorated, loggerFactory, paths);
                 })
                 .AddSingleton<IModuleFactory, ModuleFactory>()
                 .AddSingleton<AddressSpaceCreator>()
